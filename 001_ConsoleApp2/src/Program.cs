@@ -21,7 +21,7 @@ namespace ConsoleApp2
         }
         static void Feladat1()
         {
-            FileStream fs = new FileStream("C:\\Users\\dalrelix\\Desktop\\C#\\20230920\\ConsoleApp2\\bin\\Debug\\tanulók.txt", FileMode.Open, FileAccess.Read);
+            FileStream fs = new FileStream("tanulók.txt", FileMode.Open, FileAccess.Read);
             StreamReader sr = new StreamReader(fs);
             string s = sr.ReadLine();
             while (s != null)
