@@ -72,7 +72,7 @@ namespace ConsoleApp1
         }
 
         static void Feladat3(){
-            FileStream fstream = new System.IO.FileStream(@"C:\Users\felhasznalo\Desktop\C#\allomanyok\asd2.txt", System.IO.FileMode.Open, System.IO.FileAccess.Read);
+            FileStream fstream = new System.IO.FileStream("asd2.txt", System.IO.FileMode.Open, System.IO.FileAccess.Read);
             // Encoding.Default is the system's ANSI code page, so the file must be saved in that
             // encoding for accented characters to read correctly.
             StreamReader asd = new StreamReader(fstream,System.Text.Encoding.Default);
