@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using ConsoleApp1;
 using Xunit;
 
@@ -13,6 +14,14 @@ namespace Tests
         {
             Assert.Equal("Ennyi B van: 1\nEnnyi a van: 2\nEnnyi b van: 1\n", Konzol.InditasMappaban(typeof(Program), "asd2.txt", "baBa"));
             Assert.Equal("", Konzol.InditasMappaban(typeof(Program), "asd2.txt", ""));
+        }
+
+        [Fact]
+        public void Feladat1KarakterenkentSzamol()
+        {
+            MethodInfo feladat1 = typeof(Program).GetMethod("Feladat1", BindingFlags.NonPublic | BindingFlags.Static);
+            string ki = Konzol.Fut(() => feladat1.Invoke(null, null));
+            Assert.Equal("b\n6\n122\n6\n98\n6\n122\n6\n97\n2\n117\n3\n103\n1\n118\n3\n107\n3\n106\n2\n104\n2\n116\n1\n", ki);
         }
 
         [Fact]

@@ -21,8 +21,8 @@ namespace ConsoleApp2
         }
         static void Feladat1()
         {
-            FileStream fs = new FileStream("tanulók.txt", FileMode.Open, FileAccess.Read);
-            StreamReader sr = new StreamReader(fs);
+            using FileStream fs = new FileStream("tanulók.txt", FileMode.Open, FileAccess.Read);
+            using StreamReader sr = new StreamReader(fs);
             string s = sr.ReadLine();
             while (s != null)
             {

@@ -11,7 +11,7 @@ namespace ConsoleApp1
 
 
         static void Feladat1(){
-            int row = 6;
+            int row = 10;
             int column = 2;
             int[,] szam = new int[row, column];
             string szoveg = "bzbzbzauzguzbvukzbkjhbvjkhvta";
@@ -25,12 +25,13 @@ namespace ConsoleApp1
                         szam[i, 1]++;
                         break;
                     }
-                    else
+                    else if (szam[i, 1] == 0)
                     {
                         szam[i, 0] = Convert.ToInt32(c);
                         szam[i, 1]++;
                         break;
                     }
+                    i++;
                 }
             }
             Console.WriteLine(Convert.ToChar(szam[0, 0]));
